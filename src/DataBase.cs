@@ -901,7 +901,7 @@ namespace maharat
 
 
         /// <summary>
-        /// Grade is parsed with float.Parse using the current culture, so "17.5" and "17,5" are
+        /// Grade is parsed with double.Parse using the current culture, so "17.5" and "17,5" are
         /// read differently depending on the machine's regional settings. Unparseable text returns
         /// the exception message and nothing is inserted.
         /// </summary>
@@ -915,9 +915,7 @@ namespace maharat
                 cmd.Parameters.Add("@CodeMeli", SqlDbType.NVarChar).Value = CodeMeli;
                 cmd.Parameters.Add("@CourseName", SqlDbType.NVarChar).Value = CourceName;
                 cmd.Parameters.Add("@StandardName", SqlDbType.NVarChar).Value = StandardName;
-                // A float widened to SQL float can show extra digits. For example, 17.3f is stored
-                // as about 17.2999992370605.
-                cmd.Parameters.Add("@Grade", SqlDbType.Float).Value = float.Parse(Grade);
+                cmd.Parameters.Add("@Grade", SqlDbType.Float).Value = double.Parse(Grade);
                 cmd.Connection = conn;
                 conn.Open();
 
@@ -953,9 +951,8 @@ namespace maharat
 
 
         /// <summary>
-        /// The WHERE clause filters on CodeMeli only, so every grade row of that student, across
-        /// all courses and standards, gets the same course, standard and grade. The "ok" result
-        /// does not show how many rows were changed.
+        /// Changes the grade row of that student, course and standard. The "ok" result does not
+        /// show how many rows were changed.
         /// </summary>
         public string update_nomarat(string CodeMeli, string CourceName, string StandardName, string Grade)
         {
@@ -963,11 +960,11 @@ namespace maharat
             try
             {
 
-                cmd.CommandText = "update nomarat set CourseName=@CourseName,StandardName=@StandardName,Grade=@Grade where CodeMeli=@CodeMeli";
+                cmd.CommandText = "update nomarat set CourseName=@CourseName,StandardName=@StandardName,Grade=@Grade where CodeMeli=@CodeMeli and CourseName=@CourseName and StandardName=@StandardName";
                 cmd.Parameters.Add("@CodeMeli", SqlDbType.NVarChar).Value = CodeMeli;
                 cmd.Parameters.Add("@CourseName", SqlDbType.NVarChar).Value = CourceName;
                 cmd.Parameters.Add("@StandardName", SqlDbType.NVarChar).Value = StandardName;
-                cmd.Parameters.Add("@Grade", SqlDbType.Float).Value = float.Parse(Grade);
+                cmd.Parameters.Add("@Grade", SqlDbType.Float).Value = double.Parse(Grade);
                 cmd.Connection = conn;
                 conn.Open();
 

@@ -51,11 +51,11 @@ namespace maharat
         {
             // Binding a new DataSource can raise SelectedIndexChanged, which loads the standards
             // list for the first course before the user touches it.
-            cmbcourse.DataSource = db.get_dt_Course();
             cmbcourse.DisplayMember = "CourseName";
             // The name itself is the value. The course and standard names are the strings passed
             // to every database lookup and save.
             cmbcourse.ValueMember = "CourseName";
+            cmbcourse.DataSource = db.get_dt_Course();
         }
 
         private void txtCodemeli_KeyPress(object sender, KeyPressEventArgs e)
