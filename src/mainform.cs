@@ -25,6 +25,7 @@ namespace maharat {
             this.Hide();
             co.ShowDialog();
             this.Show();
+            co.Dispose();
         }
 
         /// <summary>
@@ -39,6 +40,7 @@ namespace maharat {
             this.Hide();
             st.ShowDialog();
             this.Show();
+            st.Dispose();
         }
 
         private void btnstudent_Click(object sender, EventArgs e) {
@@ -46,6 +48,7 @@ namespace maharat {
             this.Hide();
             st.ShowDialog();
             this.Show();
+            st.Dispose();
         }
 
         private void btnsabt_Click(object sender, EventArgs e) {
@@ -53,6 +56,7 @@ namespace maharat {
             this.Hide();
             ra_form.ShowDialog();
             this.Show();
+            ra_form.Dispose();
         }
 
         private void btnsearch_Click(object sender, EventArgs e) {
@@ -60,6 +64,7 @@ namespace maharat {
             this.Hide();
             s_form.ShowDialog();
             this.Show();
+            s_form.Dispose();
         }
     }
 }

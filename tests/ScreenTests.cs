@@ -10,7 +10,7 @@ namespace maharat.Tests
     public class ScreenTests
     {
         [Fact]
-        public void Main_menu_opens_each_screen_returns_to_the_menu_and_exit_ends_it()
+        public void Main_menu_opens_each_screen_returns_to_the_menu_disposes_the_screen_and_exit_ends_it()
         {
             Ui.FreshData();
             mainform menu = Ui.Open<mainform>();
@@ -21,21 +21,22 @@ namespace maharat.Tests
             };
             foreach (KeyValuePair<string, Type> screen in screens)
             {
-                Type opened = null;
+                Form opened = null;
                 bool menuHidden = false;
                 Timer timer = new Timer { Interval = 20 };
                 timer.Tick += delegate
                 {
                     Form shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != menu && f.Visible);
                     if (shown == null) return;
-                    opened = shown.GetType();
+                    opened = shown;
                     menuHidden = !menu.Visible;
                     shown.Close();
                 };
                 timer.Start();
                 Ui.Get<Button>(menu, screen.Key).PerformClick();
                 timer.Dispose();
-                Assert.Equal(screen.Value, opened);
+                Assert.Equal(screen.Value, opened.GetType());
+                Assert.True(opened.IsDisposed);
                 Assert.True(menuHidden);
                 Assert.True(menu.Visible);
             }
