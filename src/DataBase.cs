@@ -308,8 +308,8 @@ namespace maharat
 
         /// <summary>
         /// SqlDataAdapter.Fill opens and closes the connection itself when it is closed, so no
-        /// explicit Open is needed. On any error an empty table with no columns is returned and the
-        /// error is dropped.
+        /// explicit Open is needed. On any error the error message is shown and an empty table with
+        /// no columns is returned.
         /// </summary>
         public DataTable get_dt_Course()
         {
@@ -325,7 +325,7 @@ namespace maharat
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
                 return dt;
             }
             finally
@@ -353,7 +353,7 @@ namespace maharat
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
                 return dt;
             }
             finally
@@ -380,7 +380,7 @@ namespace maharat
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
                 return dt;
             }
             finally
@@ -513,8 +513,8 @@ namespace maharat
 
         /// <summary>
         /// Unlike the other readers, an error is handled by clearing the rows, so a partly filled
-        /// table is never returned. ORDER BY CourseName has no effect on order here because every
-        /// row shares the filtered course name.
+        /// table is never returned, and the error message is shown. ORDER BY CourseName has no
+        /// effect on order here because every row shares the filtered course name.
         /// </summary>
         public DataTable get_dt_nomarat(string codemeli,string coursename)
         {
@@ -533,8 +533,7 @@ namespace maharat
             }
             catch (Exception ex)
             {
-
-               
+                MessageBox.Show(ex.Message);
                 dt.Clear();
             }
             finally
@@ -549,8 +548,8 @@ namespace maharat
 
 
         /// <summary>
-        /// Returns the first matching student's Name. "no" covers both a missing student and any
-        /// error, so a student whose name is literally "no" cannot be told apart from a miss. A
+        /// Returns the first matching student's Name, "no" when there is none, or the exception
+        /// message. A student whose name is literally "no" cannot be told apart from a miss. A
         /// DBNull column becomes an empty string through ToString.
         /// </summary>
         public string getName(string codemeli)
@@ -579,7 +578,7 @@ namespace maharat
             catch (Exception ex)
             {
 
-                state = "no";
+                state = ex.Message;
             }
             finally
             {
@@ -620,7 +619,7 @@ namespace maharat
             catch (Exception ex)
             {
 
-                state = "no";
+                state = ex.Message;
             }
             finally
             {
@@ -661,7 +660,7 @@ namespace maharat
             catch (Exception ex)
             {
 
-                state = "no";
+                state = ex.Message;
             }
             finally
             {
@@ -701,7 +700,7 @@ namespace maharat
             catch (Exception ex)
             {
 
-                state = "no";
+                state = ex.Message;
             }
             finally
             {
@@ -742,7 +741,7 @@ namespace maharat
             catch (Exception ex)
             {
 
-                state = "no";
+                state = ex.Message;
             }
             finally
             {

@@ -95,6 +95,13 @@ namespace maharat
             if (e.KeyChar == 8 || e.KeyChar == '.') e.Handled = false;
         }
 
+        private void txtCodemeli_TextChanged(object sender, EventArgs e)
+        {
+            // A changed ID is no longer the one that was looked up, so its name and family are
+            // cleared until Enter looks it up again.
+            txtName.Text = ""; txtFamily.Text = "";
+        }
+
         private void cmbcourse_KeyPress(object sender, KeyPressEventArgs e)
         {
             bool e1 = (e.KeyChar == (char)Keys.Enter);
@@ -167,6 +174,13 @@ namespace maharat
         {
             if (txtCodemeli.Text.Trim() == "")
             {
+                txtCodemeli.Focus();
+            }
+            else
+                if (txtName.Text.Trim() == "")
+            {
+                // Only a lookup of the current ID fills the name, so an ID that is not registered,
+                // or was not looked up, is not saved.
                 txtCodemeli.Focus();
             }
             else
@@ -295,6 +309,7 @@ namespace maharat
             this.txtCodemeli.Size = new System.Drawing.Size(242, 35);
             this.txtCodemeli.TabIndex = 0;
             this.txtCodemeli.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCodemeli_KeyPress);
+            this.txtCodemeli.TextChanged += new System.EventHandler(this.txtCodemeli_TextChanged);
             // 
             // labelX3
             // 

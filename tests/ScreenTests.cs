@@ -167,14 +167,19 @@ namespace maharat.Tests
             Assert.Equal(2, Ui.Get<ComboBox>(form, "cmbstandard").Items.Count);
             TextBox codemeli = Ui.Get<TextBox>(form, "txtCodemeli");
 
-            codemeli.Text = "9999";
-            Assert.Equal(new[] { "کد ملی مورد نظر ثبت نگردیده است" }, Ui.Messages(() => Ui.Key(codemeli, '\r')));
             codemeli.Text = "2280000001";
             Ui.Key(codemeli, '\r');
             Assert.Equal("علی", Ui.Get<TextBox>(form, "txtName").Text);
             Assert.Equal("رضایی", Ui.Get<TextBox>(form, "txtFamily").Text);
 
+            codemeli.Text = "9999";
             PickGrade(form, "برق", "نصب", "17.3");
+            Assert.Empty(Ui.Click(form, "btnsabt"));
+            Assert.Equal("", Ui.Get<TextBox>(form, "txtName").Text);
+            Assert.Equal("no", db.check_nomarat_exist("9999", "برق", "نصب"));
+            Assert.Equal(new[] { "کد ملی مورد نظر ثبت نگردیده است" }, Ui.Messages(() => Ui.Key(codemeli, '\r')));
+            codemeli.Text = "2280000001";
+            Ui.Key(codemeli, '\r');
             Assert.Equal(new[] { "اطلاعات با موفقیت ثبت شد" }, Ui.Click(form, "btnsabt"));
             DataRow row = db.get_dt_nomarat("2280000001", "برق").Rows.Cast<DataRow>().Single();
             Assert.Equal("نصب", row["StandardName"]);
@@ -190,6 +195,7 @@ namespace maharat.Tests
             DataBase db = TwoCoursesAndATrainee();
             information form = Ui.Open<information>();
             Ui.Get<TextBox>(form, "txtCodemeli").Text = "2280000001";
+            Ui.Key(Ui.Get<TextBox>(form, "txtCodemeli"), '\r');
             PickGrade(form, "برق", "سیم کشی", "15");
             Ui.Click(form, "btnsabt");
             PickGrade(form, "برق", "نصب", "17.3");
