@@ -171,7 +171,7 @@ namespace maharat {
             this.Name = "mainform";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "گواهی نامه مهارتی";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.mainform_Load);
             this.ResumeLayout(false);
 
         }

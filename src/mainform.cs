@@ -12,7 +12,7 @@ namespace maharat {
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e) {
+        private void mainform_Load(object sender, EventArgs e) {
         }
 
         /// <summary>

@@ -270,7 +270,7 @@ namespace maharat
             this.Name = "standard_Form";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "تعریف رشته";
-            this.Load += new System.EventHandler(this.cource_Form_Load);
+            this.Load += new System.EventHandler(this.standard_Form_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewX1)).EndInit();
             this.ResumeLayout(false);
 

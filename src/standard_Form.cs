@@ -22,7 +22,7 @@ namespace maharat
             InputLanguage.CurrentInputLanguage = InputLanguage.FromCulture(System.Globalization.CultureInfo.CreateSpecificCulture("fa-IR"));
         }
         //page load
-        private void cource_Form_Load(object sender, EventArgs e)
+        private void standard_Form_Load(object sender, EventArgs e)
         {
             // Must be set before binding, otherwise the grid adds its own columns next to the
             // three designer columns matched by DataPropertyName.
