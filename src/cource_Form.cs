@@ -10,8 +10,8 @@ namespace maharat
         //DB conection
         DataBase db = new DataBase();
         //variable
-        private int edite_row_index = 0;
-        private int delete_row_index = 0;
+        private int edite_Id = 0;
+        private int delete_Id = 0;
 
         public cource_Form()
         {
@@ -80,7 +80,7 @@ namespace maharat
                 }
                 else
                 {
-                    result = db.update_Course(txtcourse.Text.Trim(), edite_row_index.ToString());
+                    result = db.update_Course(txtcourse.Text.Trim(), edite_Id.ToString());
                     if (result == "ok")
                     {
                         MessageBox.Show("رشته مورد نظر با موفقیت ویرایش گردید");
@@ -108,7 +108,7 @@ namespace maharat
             if (dataGridViewX1.Rows.Count > 0)
             {
                 int cn = dataGridViewX1.CurrentCell.RowIndex;
-                edite_row_index = int.Parse(dataGridViewX1.Rows[cn].Cells["Id"].Value.ToString());
+                edite_Id = int.Parse(dataGridViewX1.Rows[cn].Cells["Id"].Value.ToString());
                 txtcourse.Text = dataGridViewX1.Rows[cn].Cells["CourseName"].Value.ToString();
                 txtcourse.Select();
                 btnsabt.Text = "ویرایش";
@@ -120,12 +120,12 @@ namespace maharat
             if (dataGridViewX1.Rows.Count > 0)
             {
                 int cn = dataGridViewX1.CurrentCell.RowIndex;
-                delete_row_index = int.Parse(dataGridViewX1.Rows[cn].Cells["Id"].Value.ToString());
+                delete_Id = int.Parse(dataGridViewX1.Rows[cn].Cells["Id"].Value.ToString());
                 DialogResult result = MessageBox.Show("آیا برای حذف مطمئن هستید؟", "حذف رشته"
                    , MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
-                    db.delete_Course(delete_row_index.ToString());
+                    db.delete_Course(delete_Id.ToString());
                     show_all();
                 }
             }

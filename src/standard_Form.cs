@@ -10,8 +10,8 @@ namespace maharat
         //DB conection
         DataBase db = new DataBase();
         //variable
-        private int edite_row_index = 0;
-        private int delete_row_index = 0;
+        private int edite_Id = 0;
+        private int delete_Id = 0;
 
         public standard_Form()
         {
@@ -100,9 +100,9 @@ namespace maharat
                     }
                     else
                     {
-                        // edite_row_index holds the Id value from the grid, not a row position; it
-                        // keeps its last value until another row is picked for editing.
-                        result = db.update_standard(cmbcourse.Text.Trim(), txtstandard.Text.Trim(), edite_row_index.ToString());
+                        // edite_Id keeps the Id of the row last picked for editing until another
+                        // row is picked.
+                        result = db.update_standard(cmbcourse.Text.Trim(), txtstandard.Text.Trim(), edite_Id.ToString());
                         if (result == "ok")
                         {
                             MessageBox.Show("استاندارد مورد نظر با موفقیت ویرایش گردید");
@@ -132,7 +132,7 @@ namespace maharat
                 int cn = dataGridViewX1.CurrentCell.RowIndex;
                 // The Id column is hidden but still bound, so its value stays readable here.
                 // CurrentCell must not be null when rows exist.
-                edite_row_index = int.Parse(dataGridViewX1.Rows[cn].Cells["Id"].Value.ToString());
+                edite_Id = int.Parse(dataGridViewX1.Rows[cn].Cells["Id"].Value.ToString());
                 cmbcourse.Text = dataGridViewX1.Rows[cn].Cells["CourseName"].Value.ToString();
                 txtstandard.Text = dataGridViewX1.Rows[cn].Cells["StandardName"].Value.ToString();
                 txtstandard.Select();
@@ -145,12 +145,12 @@ namespace maharat
             if (dataGridViewX1.Rows.Count > 0)
             {
                 int cn = dataGridViewX1.CurrentCell.RowIndex;
-                delete_row_index = int.Parse(dataGridViewX1.Rows[cn].Cells["Id"].Value.ToString());
+                delete_Id = int.Parse(dataGridViewX1.Rows[cn].Cells["Id"].Value.ToString());
                 DialogResult result = MessageBox.Show("آیا برای حذف مطمئن هستید؟", "حذف استاندارد"
                    , MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
-                    db.delete_standard(delete_row_index.ToString());
+                    db.delete_standard(delete_Id.ToString());
                     show_all();
                 }
             }
