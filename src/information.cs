@@ -62,8 +62,7 @@ namespace maharat
         {
             // On Enter the ID is looked up, and name and family are filled only when the lookup
             // returns exactly "ok". Any other result clears them.
-            bool e1 = (e.KeyChar == (char)Keys.Enter);
-            if (e1)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (txtCodemeli.Text.Trim() == "")
                 {
@@ -104,8 +103,7 @@ namespace maharat
 
         private void cmbcourse_KeyPress(object sender, KeyPressEventArgs e)
         {
-            bool e1 = (e.KeyChar == (char)Keys.Enter);
-            if (e1)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (cmbcourse.Text.Trim() == "") { cmbcourse.Focus(); return; }
                 // Same reload as in cmbcourse_SelectedIndexChanged. Pressing Enter refreshes the
@@ -122,8 +120,7 @@ namespace maharat
 
         private void cmbstandard_KeyPress(object sender, KeyPressEventArgs e)
         {
-            bool e1 = (e.KeyChar == (char)Keys.Enter);
-            if (e1)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (cmbstandard.Text.Trim() == "") { cmbstandard.Focus(); return; }
                 txtgrade.Focus();
@@ -135,8 +132,7 @@ namespace maharat
 
         private void txtgrade_KeyPress(object sender, KeyPressEventArgs e)
         {
-            bool e1 = (e.KeyChar == (char)Keys.Enter);
-            if (e1)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (txtgrade.Text.Trim() == "") { txtgrade.Focus(); return; }
                 btnsabt.Focus();

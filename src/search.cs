@@ -33,8 +33,7 @@ namespace maharat
 
         private void txtCodemeli_KeyPress(object sender, KeyPressEventArgs e)
         {
-            bool e1 = (e.KeyChar == (char)Keys.Enter);
-            if (e1)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (txtCodemeli.Text.Trim() == "")
                 {
@@ -52,8 +51,7 @@ namespace maharat
 
         private void cmbcourse_KeyPress(object sender, KeyPressEventArgs e)
         {
-            bool e1 = (e.KeyChar == (char)Keys.Enter);
-            if (e1)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (cmbcourse.Text.Trim() == "") { cmbcourse.Focus(); return; }
                 btnsearch.Focus();
