@@ -36,7 +36,7 @@ namespace maharat
         //after fill txt course
         private void txtcourseName_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Convert.ToChar(13))
+            if (e.KeyChar == (char)Keys.Enter)
                 if (txtcourse.Text.Trim() == "")
                     txtcourse.Focus();
                 else btnsabt.Focus();

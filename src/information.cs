@@ -89,9 +89,9 @@ namespace maharat
             if (number.IndexOf(e.KeyChar) == -1)
                 e.Handled = true;
 
-            // Backspace (char 8) and '.' are allowed through after the list check, so they are
+            // Backspace and '.' are allowed through after the list check, so they are
             // never blocked.
-            if (e.KeyChar == 8 || e.KeyChar == '.') e.Handled = false;
+            if (e.KeyChar == (char)Keys.Back || e.KeyChar == '.') e.Handled = false;
         }
 
         private void txtCodemeli_TextChanged(object sender, EventArgs e)
@@ -142,7 +142,7 @@ namespace maharat
             if (number.IndexOf(e.KeyChar) == -1)
                 e.Handled = true;
 
-            if (e.KeyChar == 8 || e.KeyChar == '.') e.Handled = false;
+            if (e.KeyChar == (char)Keys.Back || e.KeyChar == '.') e.Handled = false;
         }
 
         private void cmbcourse_SelectedIndexChanged(object sender, EventArgs e)

@@ -46,7 +46,7 @@ namespace maharat
             if (number.IndexOf(e.KeyChar) == -1)
                 e.Handled = true;
 
-            if (e.KeyChar == 8 || e.KeyChar == '.') e.Handled = false;
+            if (e.KeyChar == (char)Keys.Back || e.KeyChar == '.') e.Handled = false;
         }
 
         private void cmbcourse_KeyPress(object sender, KeyPressEventArgs e)

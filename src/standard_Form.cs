@@ -50,7 +50,7 @@ namespace maharat
         {
             // Enter with an empty or blank name keeps focus on the box; otherwise it moves to the
             // save button.
-            if (e.KeyChar == Convert.ToChar(13))
+            if (e.KeyChar == (char)Keys.Enter)
                 if (txtstandard.Text.Trim() == "")
                     txtstandard.Focus();
                 else btnsabt.Focus();
@@ -158,7 +158,7 @@ namespace maharat
 
         private void cmbcourse_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Convert.ToChar(13))
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (cmbcourse.Text == "")
                 {

@@ -99,7 +99,7 @@ namespace maharat
         {
             // Enter moves to the next field only when this one has non-blank text; the chain ends
             // on the save button.
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (txtName.Text.Trim() == "")
                 {
@@ -113,7 +113,7 @@ namespace maharat
 
         private void txtFamily_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (txtFamily.Text.Trim() == "")
                 {
@@ -127,7 +127,7 @@ namespace maharat
 
         private void txtCodemeli_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (txtCodemeli.Text.Trim() == "")
                 {
@@ -143,15 +143,15 @@ namespace maharat
             string ValidChars = "1234567890-";
             if (ValidChars.IndexOf(e.KeyChar) == -1)
                 e.Handled = true;
-            // Backspace (8) and '.' are re-allowed after the filter above, so this must stay after
+            // Backspace and '.' are re-allowed after the filter above, so this must stay after
             // it or they would be blocked.
-            if (e.KeyChar == 8 || e.KeyChar == '.')
+            if (e.KeyChar == (char)Keys.Back || e.KeyChar == '.')
                 e.Handled = false;
         }
 
         private void txtShsh_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (txtShsh.Text.Trim() == "")
                 {
@@ -165,13 +165,13 @@ namespace maharat
             string ValidChars = "1234567890";
             if (ValidChars.IndexOf(e.KeyChar) == -1)
                 e.Handled = true;
-            if (e.KeyChar == 8 || e.KeyChar == '.')
+            if (e.KeyChar == (char)Keys.Back || e.KeyChar == '.')
                 e.Handled = false;
         }
 
         private void txtFather_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (txtFather.Text.Trim() == "")
                 {
@@ -185,7 +185,7 @@ namespace maharat
 
         private void txtShahrestan_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (txtShahrestan.Text.Trim() == "")
                 {
